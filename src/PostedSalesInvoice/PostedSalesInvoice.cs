@@ -88,7 +88,7 @@ namespace NavisionDocumentAuthorization.PostedSalesInvoice
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlType(Namespace = "urn:microsoft-dynamics-schemas/page/postedsalesshipment")]
+    [System.Xml.Serialization.XmlType(Namespace = "urn:microsoft-dynamics-schemas/page/postedsalesinvoice")]
     public class Posted_Sales_Shpt_Line
     {
 
@@ -667,10 +667,10 @@ namespace NavisionDocumentAuthorization.PostedSalesInvoice
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlType(Namespace = "urn:microsoft-dynamics-schemas/page/postedsalesshipment")]
+    [System.Xml.Serialization.XmlType(Namespace = "urn:microsoft-dynamics-schemas/page/postedsalesinvoice")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class PostedSalesShipment
+    public class PostedSalesInvoice
     {
 
         private string keyField;
