@@ -39,7 +39,9 @@ namespace NavisionDocumentAuthorization
                 return;
             selectedSONo = selectedRow.Cells[1].Value.ToString();
 
-            datagridviewSalesLine.DataSource = fetchnavisionSO.NavisionSalesLine(selectedSONo);
+            // The lines are bound through a BindingSource, here and after posting, so that their
+            // cells stay editable under Mono too, whose grid makes a plain array's columns read-only.
+            datagridviewSalesLine.DataSource = new BindingSource(fetchnavisionSO.NavisionSalesLine(selectedSONo), null);
             // SOL comes from a second, separate fetch of the same lines, not from the grid's data
             // source.
             SOL = fetchnavisionSO.NavisionSalesLine(selectedSONo);
@@ -86,7 +88,7 @@ namespace NavisionDocumentAuthorization
                 this.fetchnavisionSO.PostSOShipment(selectedSONo);
                 // Only the lines are reloaded here, while the invoice handlers also reload the
                 // order list.
-                datagridviewSalesLine.DataSource = fetchnavisionSO.NavisionSalesLine(selectedSONo);
+                datagridviewSalesLine.DataSource = new BindingSource(fetchnavisionSO.NavisionSalesLine(selectedSONo), null);
                 MessageBox.Show("Sales order Shipped", "Sales Shipment");
             }
             catch (Exception ex)
@@ -109,7 +111,7 @@ namespace NavisionDocumentAuthorization
                 datagridviewSalesHeader.DataSource = fetchnavisionSO.NavisionSalesOrder();
                 datagridviewSalesHeader.EditMode = DataGridViewEditMode.EditProgrammatically;
                 datagridviewSalesHeader.Columns[0].Visible = false;
-                datagridviewSalesLine.DataSource = fetchnavisionSO.NavisionSalesLine(selectedSONo);
+                datagridviewSalesLine.DataSource = new BindingSource(fetchnavisionSO.NavisionSalesLine(selectedSONo), null);
                 MessageBox.Show("Sales order Invoiced", "Sales Invoice");
             }
             catch (Exception ex)
@@ -130,7 +132,7 @@ namespace NavisionDocumentAuthorization
                 datagridviewSalesHeader.DataSource = fetchnavisionSO.NavisionSalesOrder();
                 datagridviewSalesHeader.EditMode = DataGridViewEditMode.EditProgrammatically;
                 datagridviewSalesHeader.Columns[0].Visible = false;
-                datagridviewSalesLine.DataSource = fetchnavisionSO.NavisionSalesLine(selectedSONo);
+                datagridviewSalesLine.DataSource = new BindingSource(fetchnavisionSO.NavisionSalesLine(selectedSONo), null);
                 MessageBox.Show("Sales order Shipped & Invoice", "Sales Shipment & Invoice");
             }
             catch (Exception ex)

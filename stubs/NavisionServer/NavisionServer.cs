@@ -87,7 +87,8 @@ namespace NavisionServer
             {
                 body = new XElement(Soap + "Fault",
                     new XElement("faultcode", "soap:Server"),
-                    new XElement("faultstring", e.Message));
+                    new XElement("faultstring", e.Message),
+                    new XElement("detail", e.Message));
                 context.Response.StatusCode = 500;
             }
             context.Response.ContentType = "text/xml; charset=utf-8";
