@@ -144,9 +144,7 @@ namespace NavisionServer
             string orderNo = (string)call.Element(ns + "orderNo");
             bool ship = (bool)call.Element(ns + "ship"), invoice = (bool)call.Element(ns + "invoice");
             List<XElement> orders = pages["SalesHeader"];
-            XElement order = orders.FirstOrDefault(o => (string)o.Element(SalesHeader + "No") == orderNo);
-            if (order == null)
-                throw new InvalidOperationException("Sales order " + orderNo + " does not exist.");
+            XElement order = Find(orders, SalesHeader + "No", orderNo);
 
             List<XElement> lines = order.Element(SalesHeader + "SalesLines").Elements().ToList();
             decimal[] toShip = lines.Select(l => ship && (bool?)l.Element(Authorize) == true

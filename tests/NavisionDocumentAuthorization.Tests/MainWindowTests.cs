@@ -6,25 +6,6 @@ namespace NavisionDocumentAuthorization.Tests
 {
     public class MainWindowTests : StandInTest
     {
-        frmAthSO ShowWindow()
-        {
-            frmAthSO window = new frmAthSO();
-            window.Show();
-            Application.DoEvents();
-            return window;
-        }
-
-        static DataGridView Grid(Form window, string name)
-        {
-            return (DataGridView)window.Controls[name];
-        }
-
-        static void SelectOrder(frmAthSO window, int row)
-        {
-            DataGridView orders = Grid(window, "datagridviewSalesHeader");
-            orders.CurrentCell = orders.Rows[row].Cells[1];
-        }
-
         [Fact]
         public void Load_ListsTheOrdersWithTheKeyColumnHidden()
         {

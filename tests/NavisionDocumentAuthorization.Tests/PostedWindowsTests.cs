@@ -13,11 +13,9 @@ namespace NavisionDocumentAuthorization.Tests
             fetch.UpdateSalesLine(true, 3m, "SO-1002", 0);
             fetch.UpdateSalesLine(true, 2m, "SO-1002", 1);
             fetch.PostSOShipInvoice("SO-1002");
-            using (frmAthSO window = new frmAthSO())
+            using (frmAthSO window = ShowWindow())
             {
-                window.Show();
-                DataGridView orders = (DataGridView)window.Controls["datagridviewSalesHeader"];
-                orders.CurrentCell = orders.Rows[1].Cells[1];
+                SelectOrder(window, 1);
                 ((Button)window.Controls[button]).PerformClick();
                 return Application.OpenForms.OfType<T>().Single();
             }

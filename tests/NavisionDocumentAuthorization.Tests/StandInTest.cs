@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -18,6 +19,25 @@ namespace NavisionDocumentAuthorization.Tests
         protected StandInTest()
         {
             server.Start();
+        }
+
+        protected static frmAthSO ShowWindow()
+        {
+            frmAthSO window = new frmAthSO();
+            window.Show();
+            Application.DoEvents();
+            return window;
+        }
+
+        protected static DataGridView Grid(Form window, string name)
+        {
+            return (DataGridView)window.Controls[name];
+        }
+
+        protected static void SelectOrder(frmAthSO window, int row)
+        {
+            DataGridView orders = Grid(window, "datagridviewSalesHeader");
+            orders.CurrentCell = orders.Rows[row].Cells[1];
         }
 
         public void Dispose()
