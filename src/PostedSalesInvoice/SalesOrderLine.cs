@@ -395,7 +395,7 @@ namespace NavisionDocumentAuthorization.PostedSalesInvoice {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize")]
         public bool Authorize {
             get {
                 return this.authorizeField;
@@ -417,7 +417,7 @@ namespace NavisionDocumentAuthorization.PostedSalesInvoice {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize_Qty>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize_Qty")]
         public decimal Authorize_Qty {
             get {
                 return this.authorize_QtyField;

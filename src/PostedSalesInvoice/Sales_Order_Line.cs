@@ -387,7 +387,7 @@ namespace NavisionDocumentAuthorization.PostedSalesInvoice {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize")]
         public bool Authorize {
             get {
                 return this.authorizeField;
@@ -407,7 +407,7 @@ namespace NavisionDocumentAuthorization.PostedSalesInvoice {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize_Qty>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize_Qty")]
         public decimal Authorize_Qty {
             get {
                 return this.authorize_QtyField;

@@ -391,7 +391,7 @@ namespace NavisionDocumentAuthorization.SO {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize")]
         public bool Authorize {
             get {
                 return this.authorizeField;
@@ -413,7 +413,7 @@ namespace NavisionDocumentAuthorization.SO {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize_Qty>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize_Qty")]
         public decimal Authorize_Qty {
             get {
                 return this.authorize_QtyField;

@@ -393,7 +393,7 @@ namespace NavisionDocumentAuthorization.SalesHeader {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize")]
         public bool Authorize {
             get {
                 return this.authorizeField;
@@ -415,7 +415,7 @@ namespace NavisionDocumentAuthorization.SalesHeader {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize_Qty>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize_Qty")]
         public decimal Authorize_Qty {
             get {
                 return this.authorize_QtyField;

@@ -388,7 +388,7 @@ namespace NavisionDocumentAuthorization.SalesHeader {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize")]
         public bool Authorize {
             get {
                 return this.authorizeField;
@@ -410,7 +410,7 @@ namespace NavisionDocumentAuthorization.SalesHeader {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize_Qty>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize_Qty")]
         public decimal Authorize_Qty {
             get {
                 return this.authorize_QtyField;

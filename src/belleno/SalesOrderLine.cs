@@ -392,7 +392,7 @@ namespace NavisionDocumentAuthorization.belleno {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize")]
         public bool Authorize {
             get {
                 return this.authorizeField;
@@ -414,7 +414,7 @@ namespace NavisionDocumentAuthorization.belleno {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("<Authorize_Qty>")]
+        [System.Xml.Serialization.XmlElementAttribute("Authorize_Qty")]
         public decimal Authorize_Qty {
             get {
                 return this.authorize_QtyField;

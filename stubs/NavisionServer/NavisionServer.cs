@@ -18,9 +18,6 @@ namespace NavisionServer
         const string PageNamespace = "urn:microsoft-dynamics-schemas/page/";
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace SalesHeader = PageNamespace + "salesheader";
-        // The wire names of the line fields that the program declares as "<Authorize>" and "<Authorize_Qty>".
-        static readonly XName Authorize = SalesHeader + XmlConvert.EncodeName("<Authorize>");
-        static readonly XName Authorize_Qty = SalesHeader + XmlConvert.EncodeName("<Authorize_Qty>");
 
         readonly HttpListener listener = new HttpListener();
         readonly Dictionary<string, List<XElement>> pages = new Dictionary<string, List<XElement>>();
@@ -147,8 +144,8 @@ namespace NavisionServer
             XElement order = Find(orders, SalesHeader + "No", orderNo);
 
             List<XElement> lines = order.Element(SalesHeader + "SalesLines").Elements().ToList();
-            decimal[] toShip = lines.Select(l => ship && (bool?)l.Element(Authorize) == true
-                ? Math.Max(0, Math.Min(Quantity(l, Authorize_Qty), Quantity(l, "Quantity")) - Quantity(l, "Quantity_Shipped")) : 0).ToArray();
+            decimal[] toShip = lines.Select(l => ship && (bool?)l.Element(SalesHeader + "Authorize") == true
+                ? Math.Max(0, Math.Min(Quantity(l, "Authorize_Qty"), Quantity(l, "Quantity")) - Quantity(l, "Quantity_Shipped")) : 0).ToArray();
             decimal[] toInvoice = lines.Select((l, i) => invoice
                 ? Math.Max(0, Quantity(l, "Quantity_Shipped") + toShip[i] - Quantity(l, "Quantity_Invoiced")) : 0).ToArray();
             if (toShip.All(q => q == 0) && toInvoice.All(q => q == 0))
@@ -170,12 +167,7 @@ namespace NavisionServer
 
         static decimal Quantity(XElement line, string field)
         {
-            return Quantity(line, SalesHeader + field);
-        }
-
-        static decimal Quantity(XElement line, XName field)
-        {
-            return (decimal?)line.Element(field) ?? 0;
+            return (decimal?)line.Element(SalesHeader + field) ?? 0;
         }
 
         void Post(string page, string no, XElement order, List<XElement> lines, decimal[] quantities, string postedField)

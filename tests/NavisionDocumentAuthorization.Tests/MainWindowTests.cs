@@ -28,6 +28,11 @@ namespace NavisionDocumentAuthorization.Tests
                 Assert.Equal(new[] { "Back Wheel", "Chain Assy", "Handlebars" },
                     lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Description"].Value.ToString()));
                 Assert.False(lines.Columns[0].Visible);
+
+                // The server's Authorize and Authorize_Qty of each line are read into their cells.
+                SelectOrder(window, 2);
+                Assert.Equal(new object[] { false, true }, lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Authorize"].Value));
+                Assert.Equal(new object[] { 0m, 2m }, lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Authorize_Qty"].Value));
             }
         }
 
