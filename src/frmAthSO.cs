@@ -12,9 +12,8 @@ namespace NavisionDocumentAuthorization
         }
         
         FetchNavisionSOP fetchnavisionSO = new FetchNavisionSOP();
-        bool authorize;
         string selectedSONo = string.Empty;
-        DataGridViewRow SalesLineRow = new DataGridViewRow();
+        DataGridViewRow SalesLineRow;
 
         NavisionDocumentAuthorization.SalesHeader.Sales_Order_Line1[] SOL;
         
@@ -32,8 +31,7 @@ namespace NavisionDocumentAuthorization
             // Cleared first so that a row with no order No leaves no order selected, rather than
             // the previous one.
             selectedSONo = string.Empty;
-            DataGridViewRow selectedRow = new DataGridViewRow();
-            selectedRow = datagridviewSalesHeader.CurrentRow;
+            DataGridViewRow selectedRow = datagridviewSalesHeader.CurrentRow;
             // CurrentRow is null while the grid is empty or being rebound.
             if (selectedRow == null || selectedRow.Cells[1].Value == null)
                 return;
@@ -46,8 +44,6 @@ namespace NavisionDocumentAuthorization
             // source.
             SOL = fetchnavisionSO.NavisionSalesLine(selectedSONo);
 
-            DataGridViewRow SORow = new DataGridViewRow();
-            SORow = datagridviewSalesLine.CurrentRow;
             datagridviewSalesLine.Columns[0].Visible = false;
         }
 
@@ -67,8 +63,7 @@ namespace NavisionDocumentAuthorization
                 Decimal.TryParse(datagridviewSalesLine.Rows[SalesLineRow.Index].Cells["Authorize_Qty"].Value.ToString(), out AuthQty);
                 // The grid row index is passed as the line position, so the grid order must match
                 // the order the lines were fetched in.
-                fetchnavisionSO.UpdateSalesLine(Boolean.Parse(datagridviewSalesLine.Rows[SalesLineRow.Index].Cells["Authorize"].Value.ToString()),
-                    AuthQty, selectedSONo, SalesLineRow.Index);
+                fetchnavisionSO.UpdateSalesLine(auth, AuthQty, selectedSONo, SalesLineRow.Index);
             }
             catch(Exception ex)
             {
@@ -80,8 +75,7 @@ namespace NavisionDocumentAuthorization
         {
             try
             {
-                DataGridViewRow selectedRow = new DataGridViewRow();
-                selectedRow = datagridviewSalesHeader.CurrentRow;
+                DataGridViewRow selectedRow = datagridviewSalesHeader.CurrentRow;
                 // With no current row this throws; the catch shows the error instead.
                 selectedSONo = selectedRow.Cells[1].Value.ToString();
 
@@ -101,8 +95,7 @@ namespace NavisionDocumentAuthorization
         {
             try
             {
-                DataGridViewRow selectedRow = new DataGridViewRow();
-                selectedRow = datagridviewSalesHeader.CurrentRow;
+                DataGridViewRow selectedRow = datagridviewSalesHeader.CurrentRow;
                 selectedSONo = selectedRow.Cells[1].Value.ToString();
 
                 fetchnavisionSO.PostSOInvoice(selectedSONo);
@@ -124,8 +117,7 @@ namespace NavisionDocumentAuthorization
         {
             try
             {
-                DataGridViewRow selectedRow = new DataGridViewRow();
-                selectedRow = datagridviewSalesHeader.CurrentRow;
+                DataGridViewRow selectedRow = datagridviewSalesHeader.CurrentRow;
                 selectedSONo = selectedRow.Cells[1].Value.ToString();
 
                 fetchnavisionSO.PostSOShipInvoice(selectedSONo);
@@ -145,8 +137,7 @@ namespace NavisionDocumentAuthorization
         {
             try
             {
-                DataGridViewRow selectedRow = new DataGridViewRow();
-                selectedRow = datagridviewSalesHeader.CurrentRow;
+                DataGridViewRow selectedRow = datagridviewSalesHeader.CurrentRow;
                 selectedSONo = selectedRow.Cells[1].Value.ToString();
                 // These grids only carry data sources to the posted-documents form and are never
                 // shown here.
@@ -175,8 +166,7 @@ namespace NavisionDocumentAuthorization
         {
             try
             {
-                DataGridViewRow selectedRow = new DataGridViewRow();
-                selectedRow = datagridviewSalesHeader.CurrentRow;
+                DataGridViewRow selectedRow = datagridviewSalesHeader.CurrentRow;
                 selectedSONo = selectedRow.Cells[1].Value.ToString();
                 DataGrid PstdInvMasterGrid = new DataGrid();
                 DataGrid PstdInvBodyGrid = new DataGrid();
