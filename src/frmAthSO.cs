@@ -145,13 +145,13 @@ namespace NavisionDocumentAuthorization
                 DataGrid PstdShipBodyGrid = new DataGrid();
 
                 PstdShipMasterGrid.DataSource = fetchnavisionSO.GetPostedSalesShipment(selectedSONo);
-                NavisionDocumentAuthorization.PostedSalesShipment.PostedSalesShipment[] PstdShimpment 
+                NavisionDocumentAuthorization.PostedSalesShipment.PostedSalesShipment[] PstdShipment 
                     = fetchnavisionSO.GetPostedSalesShipment(selectedSONo);
                 // The form opens only when at least one document exists, and its body shows only
                 // the first document's lines.
-                if (PstdShimpment.Count() > 0)
+                if (PstdShipment.Count() > 0)
                 {
-                    PstdShipBodyGrid.DataSource = fetchnavisionSO.GetPostedSalesShipBody(PstdShimpment[0].No);
+                    PstdShipBodyGrid.DataSource = fetchnavisionSO.GetPostedSalesShipBody(PstdShipment[0].No);
                     PostedShipments frmPostedShipments = new PostedShipments(PstdShipMasterGrid, PstdShipBodyGrid, true);
                     frmPostedShipments.Show();
                 }
